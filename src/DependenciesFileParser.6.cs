@@ -24,8 +24,8 @@ namespace Paket
 
 			static IdentityOption()
 			{
-				// One shared instance is stored in vhv, since the function holds no state.
-				vhv = new DependenciesFileParser.IdentityOption();
+				// One shared instance is stored in Instance, since the function holds no state.
+				Instance = new DependenciesFileParser.IdentityOption();
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Paket
 
 			static IsSomeOption()
 			{
-				vhw = new DependenciesFileParser.IsSomeOption();
+				Instance = new DependenciesFileParser.IsSomeOption();
 			}
 		}
 	}

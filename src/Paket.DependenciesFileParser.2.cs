@@ -18,7 +18,7 @@ namespace Paket{
 			}
 			static IdentityOptionFunc() {
 				// The static constructor creates the single instance that every caller shares.
-				viy = new IdentityOptionFunc();
+				Instance = new IdentityOptionFunc();
 			}
 		}
 		[Serializable]
@@ -32,7 +32,7 @@ namespace Paket{
 				return i != null;
 			}
 			static IsSomeFunc() {
-				viz = new IsSomeFunc();
+				Instance = new IsSomeFunc();
 			}
 		}
 	}

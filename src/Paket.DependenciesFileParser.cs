@@ -12,10 +12,10 @@ namespace Paket
     public static partial class DependenciesFileParser
     {
         [Serializable]
-        internal sealed partial class hip : FSharpFunc<FSharpOption<BigInteger>, FSharpOption<BigInteger>>
+        internal sealed partial class IdentityOption : FSharpFunc<FSharpOption<BigInteger>, FSharpOption<BigInteger>>
         {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            internal hip()
+            internal IdentityOption()
             {
             }
 
@@ -25,18 +25,18 @@ namespace Paket
                 return i;
             }
 
-            static hip()
+            static IdentityOption()
             {
-                // Creates the single shared instance held in vlc.
-                vlc = new hip();
+                // Creates the single shared instance held in Instance.
+                Instance = new IdentityOption();
             }
         }
 
         [Serializable]
-        internal sealed partial class hiq : FSharpFunc<FSharpOption<BigInteger>, bool>
+        internal sealed partial class IsSomeOption : FSharpFunc<FSharpOption<BigInteger>, bool>
         {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            internal hiq()
+            internal IsSomeOption()
             {
             }
 
@@ -47,10 +47,10 @@ namespace Paket
                 return i != null;
             }
 
-            static hiq()
+            static IsSomeOption()
             {
-                // Creates the single shared instance held in vld.
-                vld = new hiq();
+                // Creates the single shared instance held in Instance.
+                Instance = new IsSomeOption();
             }
         }
     }
